@@ -7,8 +7,6 @@ namespace AxMSINKAUTLib
     /// </summary>
     public class AxInkPicture : System.Windows.Forms.AxHost {
         
-        private AxInkPictureEventMulticaster eventMulticaster;
-        
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
         public AxInkPicture() : 
@@ -99,8 +97,8 @@ namespace AxMSINKAUTLib
         /// Connects the event multicaster to the control's _IInkPictureEvents source
         /// </summary>
         protected override void CreateSink() {
-            this.eventMulticaster = new AxInkPictureEventMulticaster(this);
-            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(MSINKAUTLib._IInkPictureEvents));
+            AxInkPictureEventMulticaster eventMulticaster = new AxInkPictureEventMulticaster(this);
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), eventMulticaster, typeof(MSINKAUTLib._IInkPictureEvents));
         }
         
         /// <summary>
