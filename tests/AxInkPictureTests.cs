@@ -4,7 +4,7 @@ using Xunit;
 
 namespace AxMSINKAUTLib.Tests
 {
-    // Each test plays the InkPicture control: it fires a job's events through the sink's
+    // Each test plays the InkPicture control: it fires a group of the control's events through the sink's
     // _IInkPictureEvents methods, as the control does once CreateSink has connected it.
     public class AxInkPictureTests
     {
